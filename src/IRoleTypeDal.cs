@@ -1,0 +1,10 @@
+namespace GardeTro.Dal
+{
+    /// <summary>
+    /// Returns the allowed role type values.
+    /// </summary>
+    public interface IRoleTypeDal
+    {
+        List<RoleTypeDto> Fetch();
+    }
+}

@@ -1,0 +1,11 @@
+namespace GardeTro.Dal {
+    /// <summary>
+    /// Join record linking one user to one role.
+    /// </summary>
+    public class UserRoleDto {
+        public int UserId { get; set; }
+        public int RoleId { get; set; }
+        public string? Name { get; set; }
+        public string? CreatedBy { get; set; }
+    }
+}
