@@ -4,7 +4,8 @@ using Xunit;
 namespace GardeTro.Dal.Tests
 {
     /// <summary>
-    /// Rules of the contract that callers and providers rely on: stored enum numbers and constants.
+    /// Rules of the contract that callers and providers rely on: stored enum numbers, constants
+    /// and the types a DTO can be handed on as.
     /// </summary>
     public class ContractTests
     {
@@ -29,6 +30,12 @@ namespace GardeTro.Dal.Tests
         public void AuthTypeString_is_Custom()
         {
             Assert.Equal("Custom", GeneralUtils.AuthTypeString);
+        }
+
+        [Fact]
+        public void UserRoleDto_is_an_IUserRoleDto()
+        {
+            Assert.IsAssignableFrom<IUserRoleDto>(new UserRoleDto());
         }
     }
 }
