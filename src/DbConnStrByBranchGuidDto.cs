@@ -13,7 +13,7 @@ namespace GardeTro.Dal
         /// Plain int here, while SecurityPinDto types the matching value as PinCodeVerification.
         /// </summary>
         public int Varified { get; set; }
-        public System.Guid BranchIdGuid { get; set; }
+        public Guid BranchIdGuid { get; set; }
         public string? CompanyFilePath { get; set; }
         public string? MenuFileName { get; set; }
     }
